@@ -1,0 +1,41 @@
+using FlatSharp;
+using FlatSharp.Attributes;
+
+namespace IxreZa
+{
+    [FlatBufferTable]
+    public class AppInfo_EffectObject
+    {
+        public AppInfo_EffectObject()
+        {
+        }
+
+        protected AppInfo_EffectObject(FlatBufferDeserializationContext context)
+        {
+        }
+
+        protected virtual void OnFlatSharpDeserialized(FlatBufferDeserializationContext context)
+        {
+        }
+
+        /// <summary>
+        /// Item indexes fix each field's slot in the binary layout; never renumber or reuse them,
+        /// or stored records decode into the wrong fields.
+        /// </summary>
+        [FlatBufferItem(0)]
+        public virtual string Name { get; set; }
+
+        [FlatBufferItem(1)]
+        public virtual string Description { get; set; }
+        [FlatBufferItem(2)]
+        public virtual string File { get; set; }
+        [FlatBufferItem(3)]
+        public virtual string Uuid { get; set; }
+        /// <summary>
+        /// DefaultValue true must match the initializer; FlatBuffers omits fields equal to the
+        /// default, so a mismatch would read an unset flag back as the wrong value.
+        /// </summary>
+        [FlatBufferItem(4, DefaultValue = true)]
+        public virtual bool PublicEdit { get; set; } = true;
+    }
+}

@@ -1,0 +1,64 @@
+using System.Collections.Generic;
+using FlatSharp.Attributes;
+
+namespace IxreZa
+{
+    /// <summary>
+    /// Stored by numeric value, so add new members at the end; reordering makes stored files decode
+    /// to the wrong action.
+    /// </summary>
+    public enum Eff_ActionType
+    {
+        Shake,
+        Electrical,
+        Stop
+    }
+
+    public enum Eff_IntensityMode
+    {
+        Const,
+        Fade,
+        FadeInAndOut
+    }
+
+    /// <summary>
+    /// Item indices define the stored layout. When loaded from JSON, absent times, interval and
+    /// intensities hold -1.
+    /// </summary>
+    [FlatBufferTable(BuildSerializer = true)]
+    public class Eff_TrackObject
+    {
+        [FlatBufferItem(0)]
+        public virtual Eff_ActionType ActionType { get; set; }
+
+        [FlatBufferItem(1)]
+        public virtual Eff_IntensityMode IntensityMode { get; set; }
+
+        [FlatBufferItem(2)]
+        public virtual bool Once { get; set; }
+
+        [FlatBufferItem(3)]
+        public virtual string StopName { get; set; }
+
+        [FlatBufferItem(4)]
+        public virtual int Interval { get; set; }
+        [FlatBufferItem(5)]
+        public virtual short Priority { get; set; }
+        [FlatBufferItem(6)]
+        public virtual int StartTime { get; set; }
+        [FlatBufferItem(7)]
+        public virtual int EndTime { get; set; }
+
+        [FlatBufferItem(8)]
+        public virtual int StartIntensity { get; set; }
+
+        [FlatBufferItem(9)]
+        public virtual int EndIntensity { get; set; }
+
+        [FlatBufferItem(10)]
+        public virtual IList<short> Index { get; set; }
+
+        [FlatBufferItem(11)]
+        public virtual string EditName { get; set; }
+    }
+}
