@@ -35,6 +35,10 @@ namespace SevenZip.CommandLineParser
     }
   }
 
+  public class SwitchForm
+  {
+  }
+
   public class CommandForm
   {
     public bool PostStringMode;

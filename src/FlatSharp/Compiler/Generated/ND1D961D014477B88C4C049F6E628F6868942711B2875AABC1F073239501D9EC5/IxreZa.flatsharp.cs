@@ -12,7 +12,7 @@ namespace FlatSharp.Compiler.Generated.ND1D961D014477B88C4C049F6E628F6868942711B
             // has code for every generic instantiation listed here. The default arguments show
             // this method is not meant to do real work. Adding a new buffer type means adding a
             // matching line to each group below.
-            Write<FlatSharp.Internal.ISpanWriter>(default!, new byte[10], default!, default!);
+            Write<FlatSharp.ISpanWriter>(default!, new byte[10], default!, default!);
             Write<FlatSharp.SpanWriter>(default!, new byte[10], default!, default!);
 
             var args = new FlatSharp.Internal.GeneratedSerializerParseArguments()!;
@@ -70,7 +70,7 @@ namespace FlatSharp.Compiler.Generated.ND1D961D014477B88C4C049F6E628F6868942711B
 
 
         /// <summary>Serializes the input object graph into the target, using the given context state.</summary>
-        public void Write<TSpanWriter>(TSpanWriter writer, System.Span<byte> target, IxreZa.Eff_EffectObject root, FlatSharp.Internal.SerializationContext context) where TSpanWriter : FlatSharp.Internal.ISpanWriter
+        public void Write<TSpanWriter>(TSpanWriter writer, System.Span<byte> target, IxreZa.Eff_EffectObject root, FlatSharp.Internal.SerializationContext context) where TSpanWriter : FlatSharp.ISpanWriter
         {
             // The first four bytes of target are reserved for the root offset, so object data is
             // placed from byte 4 onward. Serialize then fills in the root's location at position
