@@ -3,17 +3,8 @@ using FlatSharp.Attributes;
 
 namespace IxreZa
 {
-    [FlatBufferTable]
-    public class AppInfo_EffectObject
+    public partial class AppInfo_EffectObject
     {
-        public AppInfo_EffectObject()
-        {
-        }
-
-        protected AppInfo_EffectObject(FlatBufferDeserializationContext context)
-        {
-        }
-
         protected virtual void OnFlatSharpDeserialized(FlatBufferDeserializationContext context)
         {
         }
@@ -33,7 +24,8 @@ namespace IxreZa
         public virtual string Uuid { get; set; }
         /// <summary>
         /// DefaultValue true must match the initializer; FlatBuffers omits fields equal to the
-        /// default, so a mismatch would read an unset flag back as the wrong value.
+        /// default, so a mismatch would read an unset flag back as the wrong value. Changing this
+        /// default changes how data written earlier without this field is read.
         /// </summary>
         [FlatBufferItem(4, DefaultValue = true)]
         public virtual bool PublicEdit { get; set; } = true;

@@ -225,7 +225,7 @@ namespace IxreZa
 	[FlatBufferTable(BuildSerializer = true), FlatBufferMetadata(FlatBufferMetadataKind.FlatSharp,
 		"fs_serializer", "0")]
 	[DebuggerTypeProxy("IxreZa.AppCustomize_Game")]
-	public class AppCustomize_Game : IFlatBufferSerializable<AppCustomize_Game>, IFlatBufferSerializable
+	public partial class AppCustomize_Game : IFlatBufferSerializable<AppCustomize_Game>, IFlatBufferSerializable
 	{
 		static AppCustomize_Game()
 		{
@@ -255,12 +255,6 @@ namespace IxreZa
 		{
 		}
 
-		[FlatBufferItem(0)]
-		public virtual string Appid { get; set; }
-
-		[FlatBufferItem(1)]
-		public virtual IList<IxreZa.AppCustomize_Effect> EffectList { get; set; }
-
 		public static ISerializer<AppCustomize_Game> Serializer { get; }
 
 		ISerializer IFlatBufferSerializable.Serializer => Serializer;
@@ -271,7 +265,7 @@ namespace IxreZa
 	[FlatBufferTable(BuildSerializer = true), FlatBufferMetadata(FlatBufferMetadataKind.FlatSharp,
 		"fs_serializer", "0")]
 	[DebuggerTypeProxy("IxreZa.AppInfo_EffectObject")]
-	public class AppInfo_EffectObject : IFlatBufferSerializable<AppInfo_EffectObject>, IFlatBufferSerializable
+	public partial class AppInfo_EffectObject : IFlatBufferSerializable<AppInfo_EffectObject>, IFlatBufferSerializable
 	{
 		static AppInfo_EffectObject()
 		{
@@ -302,28 +296,6 @@ namespace IxreZa
 			this.Uuid = source.Uuid;
 			this.PublicEdit = source.PublicEdit;
 		}
-
-		protected void OnFlatSharpDeserialized(FlatBufferDeserializationContext context)
-		{
-		}
-
-		[FlatBufferItem(0)]
-		public virtual string Name { get; set; }
-
-		[FlatBufferItem(1)]
-		public virtual string Description { get; set; }
-
-		[FlatBufferItem(2)]
-		public virtual string File { get; set; }
-
-		[FlatBufferItem(3)]
-		public virtual string Uuid { get; set; }
-
-		/// <summary>
-		/// Changing this default changes how data written earlier without this field is read.
-		/// </summary>
-		[FlatBufferItem(4, DefaultValue = true)]
-		public virtual bool PublicEdit { get; set; }
 
 		public static ISerializer<AppInfo_EffectObject> Serializer { get; }
 

@@ -6,22 +6,9 @@ using System.Runtime.Serialization;
 
 namespace IxreZa
 {
-    [FlatBufferTable]
     [DataContract]
-    public class AppCustomize_Game
+    public partial class AppCustomize_Game
     {
-        public AppCustomize_Game()
-        {
-        }
-
-        protected AppCustomize_Game(FlatBufferDeserializationContext context)
-        {
-        }
-
-        protected void OnFlatSharpDeserialized(FlatBufferDeserializationContext context)
-        {
-        }
-
         /// <summary>
         /// Properties stay virtual so FlatSharp's generated subclasses can override them for lazy
         /// and read-only deserialization.

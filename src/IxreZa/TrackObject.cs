@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Linq;
+using FlatSharp;
 using FlatSharp.Attributes;
 
 namespace IxreZa
@@ -26,8 +28,45 @@ namespace IxreZa
     /// intensities hold -1.
     /// </summary>
     [FlatBufferTable(BuildSerializer = true)]
-    public class Eff_TrackObject
+    public class Eff_TrackObject : IFlatBufferSerializable<Eff_TrackObject>, IFlatBufferSerializable
     {
+        static Eff_TrackObject()
+        {
+            Eff_TrackObject.Serializer = new FlatSharp.Compiler.Generated.N083373F56DEDAAE3A4B0A747D94BCC64639F31DDCBF6B2FB6E2762B91E89DD23.Serializer()
+                .AsISerializer<Eff_TrackObject>(FlatBufferDeserializationOption.GreedyMutable);
+        }
+
+        public Eff_TrackObject()
+        {
+        }
+
+        protected Eff_TrackObject(FlatBufferDeserializationContext context)
+        {
+        }
+
+        /// <summary>
+        /// Index gets a new list, so the copy can change it without touching the source.
+        /// </summary>
+        public Eff_TrackObject(Eff_TrackObject source)
+        {
+            this.ActionType = source.ActionType;
+            this.IntensityMode = source.IntensityMode;
+            this.Once = source.Once;
+            this.StopName = source.StopName;
+            this.Interval = source.Interval;
+            this.Priority = source.Priority;
+            this.StartTime = source.StartTime;
+            this.EndTime = source.EndTime;
+            this.StartIntensity = source.StartIntensity;
+            this.EndIntensity = source.EndIntensity;
+            this.Index = source.Index?.ToList();
+            this.EditName = source.EditName;
+        }
+
+        protected void OnFlatSharpDeserialized(FlatBufferDeserializationContext context)
+        {
+        }
+
         [FlatBufferItem(0)]
         public virtual Eff_ActionType ActionType { get; set; }
 
@@ -60,5 +99,10 @@ namespace IxreZa
 
         [FlatBufferItem(11)]
         public virtual string EditName { get; set; }
+
+        public static ISerializer<Eff_TrackObject> Serializer { get; }
+
+        ISerializer IFlatBufferSerializable.Serializer => Serializer;
+        ISerializer<Eff_TrackObject> IFlatBufferSerializable<Eff_TrackObject>.Serializer => Serializer;
     }
 }

@@ -165,7 +165,7 @@ namespace FlatSharp.Internal
         /// </summary>
         public static int GetAlignmentError(int offset, int alignment) => (~offset + 1) & (alignment - 1);
 
-        public static void CombineMask(ref byte mask, byte value) => mask |= value;
+        public static void CombineMask(this ref byte mask, byte value) => mask |= value;
 
         public static void EnsureNonNull<T>(T item)
         {

@@ -99,9 +99,9 @@ namespace FlatSharp.Compiler.Generated.N36A38DF71F4670AE4D6EF01B9C6F6BD52278DDBB
         /// </summary>
         public global::IxreZa.AppInfo_Game_SdkProject ParseGreedy<TInputBuffer>(TInputBuffer buffer, in global::FlatSharp.Internal.GeneratedSerializerParseArguments args) where TInputBuffer : global::FlatSharp.IInputBuffer
         {
-            // depthLimit bounds how deeply nested data is followed, which stops malformed input
+            // DepthLimit bounds how deeply nested data is followed, which stops malformed input
             // from recursing without end.
-            return global::FlatSharp.Compiler.Generated.N36A38DF71F4670AE4D6EF01B9C6F6BD52278DDBB1540B929FE64150860E40648.Helpers.Parse_Greedy<TInputBuffer>(buffer, offset: args.Offset, depthLimit: args.DepthLimit);
+            return global::FlatSharp.Compiler.Generated.N36A38DF71F4670AE4D6EF01B9C6F6BD52278DDBB1540B929FE64150860E40648.Helpers.Parse_Greedy<TInputBuffer>(buffer, offset: args.Offset, remainingDepth: args.DepthLimit);
         }
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace FlatSharp.Compiler.Generated.N36A38DF71F4670AE4D6EF01B9C6F6BD52278DDBB
         /// </summary>
         public global::IxreZa.AppInfo_Game_SdkProject ParseGreedyMutable<TInputBuffer>(TInputBuffer buffer, in global::FlatSharp.Internal.GeneratedSerializerParseArguments args) where TInputBuffer : global::FlatSharp.IInputBuffer
         {
-            return global::FlatSharp.Compiler.Generated.N36A38DF71F4670AE4D6EF01B9C6F6BD52278DDBB1540B929FE64150860E40648.Helpers.Parse_GreedyMutable<TInputBuffer>(buffer, offset: args.Offset, depthLimit: args.DepthLimit);
+            return global::FlatSharp.Compiler.Generated.N36A38DF71F4670AE4D6EF01B9C6F6BD52278DDBB1540B929FE64150860E40648.Helpers.Parse_GreedyMutable<TInputBuffer>(buffer, offset: args.Offset, remainingDepth: args.DepthLimit);
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace FlatSharp.Compiler.Generated.N36A38DF71F4670AE4D6EF01B9C6F6BD52278DDBB
         /// </summary>
         public global::IxreZa.AppInfo_Game_SdkProject ParseProgressive<TInputBuffer>(TInputBuffer buffer, in global::FlatSharp.Internal.GeneratedSerializerParseArguments args) where TInputBuffer : global::FlatSharp.IInputBuffer
         {
-            return global::FlatSharp.Compiler.Generated.N36A38DF71F4670AE4D6EF01B9C6F6BD52278DDBB1540B929FE64150860E40648.Helpers.Parse_Progressive<TInputBuffer>(buffer, offset: args.Offset, depthLimit: args.DepthLimit);
+            return global::FlatSharp.Compiler.Generated.N36A38DF71F4670AE4D6EF01B9C6F6BD52278DDBB1540B929FE64150860E40648.Helpers.Parse_Progressive<TInputBuffer>(buffer, offset: args.Offset, remainingDepth: args.DepthLimit);
         }
 
         /// <summary>
@@ -127,7 +127,7 @@ namespace FlatSharp.Compiler.Generated.N36A38DF71F4670AE4D6EF01B9C6F6BD52278DDBB
         /// </summary>
         public global::IxreZa.AppInfo_Game_SdkProject ParseLazy<TInputBuffer>(TInputBuffer buffer, in global::FlatSharp.Internal.GeneratedSerializerParseArguments args) where TInputBuffer : global::FlatSharp.IInputBuffer
         {
-            return global::FlatSharp.Compiler.Generated.N36A38DF71F4670AE4D6EF01B9C6F6BD52278DDBB1540B929FE64150860E40648.Helpers.Parse_Lazy<TInputBuffer>(buffer, offset: args.Offset, depthLimit: args.DepthLimit);
+            return global::FlatSharp.Compiler.Generated.N36A38DF71F4670AE4D6EF01B9C6F6BD52278DDBB1540B929FE64150860E40648.Helpers.Parse_Lazy<TInputBuffer>(buffer, offset: args.Offset, remainingDepth: args.DepthLimit);
         }
     }
 }

@@ -13,83 +13,83 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
   using global::FlatSharp.Internal;
   internal static class Helpers
   {
-    internal static int GetMaxSize(@global::IxreZa.AppInfo_Game value)
+    internal static int GetMaxSize(global::IxreZa.AppInfo_Game value)
     {
       int numBytes = 120;
       var field0 = value.Appid;
       
       if (field0 != null)
       {
-        numBytes += @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.GetMaxSize(field0);
+        numBytes += global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.GetMaxSize(field0);
       }
       
       var field1 = value.BuildId;
       
       if (field1 != null)
       {
-        numBytes += @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.GetMaxSize(field1);
+        numBytes += global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.GetMaxSize(field1);
       }
       
       var field2 = value.ModUrl;
       
       if (field2 != null)
       {
-        numBytes += @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.GetMaxSize(field2);
+        numBytes += global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.GetMaxSize(field2);
       }
       
       var field3 = value.ModMd5;
       
       if (field3 != null)
       {
-        numBytes += @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.GetMaxSize(field3);
+        numBytes += global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.GetMaxSize(field3);
       }
       
       var field5 = value.EffUrl;
       
       if (field5 != null)
       {
-        numBytes += @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.GetMaxSize(field5);
+        numBytes += global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.GetMaxSize(field5);
       }
       
       var field7 = value.EffMd5;
       
       if (field7 != null)
       {
-        numBytes += @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.GetMaxSize(field7);
+        numBytes += global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.GetMaxSize(field7);
       }
       
       var field8 = value.RunCmd;
       
       if (field8 != null)
       {
-        numBytes += @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.GetMaxSize(field8);
+        numBytes += global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.GetMaxSize(field8);
       }
       
       var field9 = value.ExeFiles;
       
       if (field9 != null)
       {
-        numBytes += @global::FlatSharp.Compiler.Generated.NA877967FDEF65B5ED29FA12AD5046634A6B8239F428E5D77BF513D4524DB0B62.Helpers.GetMaxSize(field9);
+        numBytes += global::FlatSharp.Compiler.Generated.NA877967FDEF65B5ED29FA12AD5046634A6B8239F428E5D77BF513D4524DB0B62.Helpers.GetMaxSize(field9);
       }
       
       var field10 = value.ModFiles;
       
       if (field10 != null)
       {
-        numBytes += @global::FlatSharp.Compiler.Generated.NA877967FDEF65B5ED29FA12AD5046634A6B8239F428E5D77BF513D4524DB0B62.Helpers.GetMaxSize(field10);
+        numBytes += global::FlatSharp.Compiler.Generated.NA877967FDEF65B5ED29FA12AD5046634A6B8239F428E5D77BF513D4524DB0B62.Helpers.GetMaxSize(field10);
       }
       
       var field11 = value.EffObjects;
       
       if (field11 != null)
       {
-        numBytes += @global::FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFCCCF9E1138A10198D0BD97492.Helpers.GetMaxSize(field11);
+        numBytes += global::FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFCCCF9E1138A10198D0BD97492.Helpers.GetMaxSize(field11);
       }
       
       return numBytes;
     }
     
-    internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, Span<byte> span, @global::IxreZa.AppInfo_Game value, int offset, SerializationContext context)
+    internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, Span<byte> span, global::IxreZa.AppInfo_Game value, int offset, SerializationContext context)
       where TSpanWriter : global::FlatSharp.ISpanWriter
     {
       int objectOffset = context.AllocateSpace(88, 4);
@@ -180,7 +180,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
        tablePosition += SerializationHelpers.GetAlignmentError(tablePosition, 4);
        field6Offset = tablePosition;
        tablePosition += 4;
-       @global::FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Serialize<TSpanWriter>(spanWriter, span, field6, field6Offset);
+       global::FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Serialize<TSpanWriter>(spanWriter, span, field6, field6Offset);
        vtableExtent = vtableExtent > 18 ? vtableExtent : 18;
       }
       
@@ -205,7 +205,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
        tablePosition += SerializationHelpers.GetAlignmentError(tablePosition, 4);
        field4Offset = tablePosition;
        tablePosition += 4;
-       @global::FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Serialize<TSpanWriter>(spanWriter, span, field4, field4Offset);
+       global::FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Serialize<TSpanWriter>(spanWriter, span, field4, field4Offset);
        vtableExtent = vtableExtent > 14 ? vtableExtent : 14;
       }
       
@@ -271,61 +271,61 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
       // Serialize field 11 if required.
       if (field11Offset != objectOffset)
       {
-       @global::FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFCCCF9E1138A10198D0BD97492.Helpers.Serialize<TSpanWriter>(spanWriter, span, field11, field11Offset, context);
+       global::FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFCCCF9E1138A10198D0BD97492.Helpers.Serialize<TSpanWriter>(spanWriter, span, field11, field11Offset, context);
       }
       
       // Serialize field 10 if required.
       if (field10Offset != objectOffset)
       {
-       @global::FlatSharp.Compiler.Generated.NA877967FDEF65B5ED29FA12AD5046634A6B8239F428E5D77BF513D4524DB0B62.Helpers.Serialize<TSpanWriter>(spanWriter, span, field10, field10Offset, context, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.ModFiles);
+       global::FlatSharp.Compiler.Generated.NA877967FDEF65B5ED29FA12AD5046634A6B8239F428E5D77BF513D4524DB0B62.Helpers.Serialize<TSpanWriter>(spanWriter, span, field10, field10Offset, context, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.ModFiles);
       }
       
       // Serialize field 9 if required.
       if (field9Offset != objectOffset)
       {
-       @global::FlatSharp.Compiler.Generated.NA877967FDEF65B5ED29FA12AD5046634A6B8239F428E5D77BF513D4524DB0B62.Helpers.Serialize<TSpanWriter>(spanWriter, span, field9, field9Offset, context, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.ExeFiles);
+       global::FlatSharp.Compiler.Generated.NA877967FDEF65B5ED29FA12AD5046634A6B8239F428E5D77BF513D4524DB0B62.Helpers.Serialize<TSpanWriter>(spanWriter, span, field9, field9Offset, context, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.ExeFiles);
       }
       
       // Serialize field 8 if required.
       if (field8Offset != objectOffset)
       {
-       @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Serialize<TSpanWriter>(spanWriter, span, field8, field8Offset, context, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.RunCmd);
+       global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Serialize<TSpanWriter>(spanWriter, span, field8, field8Offset, context, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.RunCmd);
       }
       
       // Serialize field 7 if required.
       if (field7Offset != objectOffset)
       {
-       @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Serialize<TSpanWriter>(spanWriter, span, field7, field7Offset, context, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.EffMd5);
+       global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Serialize<TSpanWriter>(spanWriter, span, field7, field7Offset, context, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.EffMd5);
       }
       
       // Serialize field 5 if required.
       if (field5Offset != objectOffset)
       {
-       @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Serialize<TSpanWriter>(spanWriter, span, field5, field5Offset, context, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.EffUrl);
+       global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Serialize<TSpanWriter>(spanWriter, span, field5, field5Offset, context, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.EffUrl);
       }
       
       // Serialize field 3 if required.
       if (field3Offset != objectOffset)
       {
-       @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Serialize<TSpanWriter>(spanWriter, span, field3, field3Offset, context, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.ModMd5);
+       global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Serialize<TSpanWriter>(spanWriter, span, field3, field3Offset, context, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.ModMd5);
       }
       
       // Serialize field 2 if required.
       if (field2Offset != objectOffset)
       {
-       @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Serialize<TSpanWriter>(spanWriter, span, field2, field2Offset, context, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.ModUrl);
+       global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Serialize<TSpanWriter>(spanWriter, span, field2, field2Offset, context, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.ModUrl);
       }
       
       // Serialize field 1 if required.
       if (field1Offset != objectOffset)
       {
-       @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Serialize<TSpanWriter>(spanWriter, span, field1, field1Offset, context, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.BuildId);
+       global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Serialize<TSpanWriter>(spanWriter, span, field1, field1Offset, context, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.BuildId);
       }
       
       // Serialize field 0 if required.
       if (field0Offset != objectOffset)
       {
-       @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Serialize<TSpanWriter>(spanWriter, span, field0, field0Offset, context, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.Appid);
+       global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Serialize<TSpanWriter>(spanWriter, span, field0, field0Offset, context, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.Appid);
       }
     }
     
@@ -620,7 +620,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         }
       }
     
-      public override IList<@global::IxreZa.AppInfo_EffectObject> EffObjects
+      public override IList<global::IxreZa.AppInfo_EffectObject> EffObjects
       {
         get
         {
@@ -642,7 +642,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 0);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -651,7 +651,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 1);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -660,7 +660,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 2);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -669,7 +669,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 3);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -678,7 +678,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 4);
         if (vtableOffset == 0) return 0;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -687,7 +687,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 5);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -696,7 +696,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 6);
         if (vtableOffset == 0) return 0;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -705,7 +705,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 7);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -714,7 +714,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 8);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -723,7 +723,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 9);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.NA877967FDEF65B5ED29FA12AD5046634A6B8239F428E5D77BF513D4524DB0B62.Helpers.Parse_Lazy<TInputBuffer>(buffer, fieldOffset, remainingDepth, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.ExeFiles);
+        return global::FlatSharp.Compiler.Generated.NA877967FDEF65B5ED29FA12AD5046634A6B8239F428E5D77BF513D4524DB0B62.Helpers.Parse_Lazy<TInputBuffer>(buffer, fieldOffset, remainingDepth, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.ExeFiles);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -732,16 +732,16 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 10);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.NA877967FDEF65B5ED29FA12AD5046634A6B8239F428E5D77BF513D4524DB0B62.Helpers.Parse_Lazy<TInputBuffer>(buffer, fieldOffset, remainingDepth, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.ModFiles);
+        return global::FlatSharp.Compiler.Generated.NA877967FDEF65B5ED29FA12AD5046634A6B8239F428E5D77BF513D4524DB0B62.Helpers.Parse_Lazy<TInputBuffer>(buffer, fieldOffset, remainingDepth, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.ModFiles);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
-      static IList<@global::IxreZa.AppInfo_EffectObject> ReadIndex11Value (TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
+      static IList<global::IxreZa.AppInfo_EffectObject> ReadIndex11Value (TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
       {
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 11);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFCCCF9E1138A10198D0BD97492.Helpers.Parse_Lazy<TInputBuffer>(buffer, fieldOffset, remainingDepth, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.EffObjects);
+        return global::FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFCCCF9E1138A10198D0BD97492.Helpers.Parse_Lazy<TInputBuffer>(buffer, fieldOffset, remainingDepth, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.EffObjects);
       }
     }
     
@@ -797,7 +797,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
       private string __index8Value;
       private IList<string> __index9Value;
       private IList<string> __index10Value;
-      private IList<@global::IxreZa.AppInfo_EffectObject> __index11Value;
+      private IList<global::IxreZa.AppInfo_EffectObject> __index11Value;
       private static readonly FlatBufferDeserializationContext __CtorContext = new FlatBufferDeserializationContext(FlatBufferDeserializationOption.Progressive);
 
       Type global::FlatSharp.IFlatBufferDeserializedObject.TableOrStructType
@@ -1086,7 +1086,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         }
       }
       
-      public override IList<@global::IxreZa.AppInfo_EffectObject> EffObjects
+      public override IList<global::IxreZa.AppInfo_EffectObject> EffObjects
       {
         get
         {
@@ -1114,7 +1114,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 0);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1123,7 +1123,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 1);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1132,7 +1132,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 2);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1141,7 +1141,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 3);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1150,7 +1150,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 4);
         if (vtableOffset == 0) return 0;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1159,7 +1159,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 5);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1168,7 +1168,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 6);
         if (vtableOffset == 0) return 0;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1177,7 +1177,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 7);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1186,7 +1186,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 8);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1195,7 +1195,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 9);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.NA877967FDEF65B5ED29FA12AD5046634A6B8239F428E5D77BF513D4524DB0B62.Helpers.Parse_Progressive<TInputBuffer>(buffer, fieldOffset, remainingDepth, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.ExeFiles);
+        return global::FlatSharp.Compiler.Generated.NA877967FDEF65B5ED29FA12AD5046634A6B8239F428E5D77BF513D4524DB0B62.Helpers.Parse_Progressive<TInputBuffer>(buffer, fieldOffset, remainingDepth, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.ExeFiles);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1204,16 +1204,16 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 10);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.NA877967FDEF65B5ED29FA12AD5046634A6B8239F428E5D77BF513D4524DB0B62.Helpers.Parse_Progressive<TInputBuffer>(buffer, fieldOffset, remainingDepth, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.ModFiles);
+        return global::FlatSharp.Compiler.Generated.NA877967FDEF65B5ED29FA12AD5046634A6B8239F428E5D77BF513D4524DB0B62.Helpers.Parse_Progressive<TInputBuffer>(buffer, fieldOffset, remainingDepth, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.ModFiles);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
-      static IList<@global::IxreZa.AppInfo_EffectObject> ReadIndex11Value (TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
+      static IList<global::IxreZa.AppInfo_EffectObject> ReadIndex11Value (TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
       {
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 11);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFCCCF9E1138A10198D0BD97492.Helpers.Parse_Progressive<TInputBuffer>(buffer, fieldOffset, remainingDepth, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.EffObjects);
+        return global::FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFCCCF9E1138A10198D0BD97492.Helpers.Parse_Progressive<TInputBuffer>(buffer, fieldOffset, remainingDepth, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.EffObjects);
       }
     }
     
@@ -1270,7 +1270,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
       private string __index8Value;
       private IList<string> __index9Value;
       private IList<string> __index10Value;
-      private IList<@global::IxreZa.AppInfo_EffectObject> __index11Value;
+      private IList<global::IxreZa.AppInfo_EffectObject> __index11Value;
       private static readonly FlatBufferDeserializationContext __CtorContext = new FlatBufferDeserializationContext(FlatBufferDeserializationOption.Greedy);
 
       Type global::FlatSharp.IFlatBufferDeserializedObject.TableOrStructType
@@ -1449,7 +1449,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         }
       }
       
-      public override IList<@global::IxreZa.AppInfo_EffectObject> EffObjects
+      public override IList<global::IxreZa.AppInfo_EffectObject> EffObjects
       {
         get
         {
@@ -1467,7 +1467,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 0);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1476,7 +1476,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 1);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1485,7 +1485,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 2);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1494,7 +1494,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 3);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1503,7 +1503,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 4);
         if (vtableOffset == 0) return 0;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1512,7 +1512,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 5);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1521,7 +1521,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 6);
         if (vtableOffset == 0) return 0;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1530,7 +1530,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 7);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1539,7 +1539,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 8);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1548,7 +1548,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 9);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.NA877967FDEF65B5ED29FA12AD5046634A6B8239F428E5D77BF513D4524DB0B62.Helpers.Parse_Greedy<TInputBuffer>(buffer, fieldOffset, remainingDepth, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.ExeFiles);
+        return global::FlatSharp.Compiler.Generated.NA877967FDEF65B5ED29FA12AD5046634A6B8239F428E5D77BF513D4524DB0B62.Helpers.Parse_Greedy<TInputBuffer>(buffer, fieldOffset, remainingDepth, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.ExeFiles);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1557,16 +1557,16 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 10);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.NA877967FDEF65B5ED29FA12AD5046634A6B8239F428E5D77BF513D4524DB0B62.Helpers.Parse_Greedy<TInputBuffer>(buffer, fieldOffset, remainingDepth, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.ModFiles);
+        return global::FlatSharp.Compiler.Generated.NA877967FDEF65B5ED29FA12AD5046634A6B8239F428E5D77BF513D4524DB0B62.Helpers.Parse_Greedy<TInputBuffer>(buffer, fieldOffset, remainingDepth, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.ModFiles);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
-      static IList<@global::IxreZa.AppInfo_EffectObject> ReadIndex11Value (TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
+      static IList<global::IxreZa.AppInfo_EffectObject> ReadIndex11Value (TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
       {
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 11);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFCCCF9E1138A10198D0BD97492.Helpers.Parse_Greedy<TInputBuffer>(buffer, fieldOffset, remainingDepth, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.EffObjects);
+        return global::FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFCCCF9E1138A10198D0BD97492.Helpers.Parse_Greedy<TInputBuffer>(buffer, fieldOffset, remainingDepth, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.EffObjects);
       }
     }
     
@@ -1623,7 +1623,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
       private string __index8Value;
       private IList<string> __index9Value;
       private IList<string> __index10Value;
-      private IList<@global::IxreZa.AppInfo_EffectObject> __index11Value;
+      private IList<global::IxreZa.AppInfo_EffectObject> __index11Value;
       private static readonly FlatBufferDeserializationContext __CtorContext = new FlatBufferDeserializationContext(FlatBufferDeserializationOption.GreedyMutable);
 
       Type global::FlatSharp.IFlatBufferDeserializedObject.TableOrStructType
@@ -1802,7 +1802,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         }
       }
       
-      public override IList<@global::IxreZa.AppInfo_EffectObject> EffObjects
+      public override IList<global::IxreZa.AppInfo_EffectObject> EffObjects
       {
         get
         {
@@ -1820,7 +1820,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 0);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1829,7 +1829,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 1);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1838,7 +1838,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 2);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1847,7 +1847,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 3);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1856,7 +1856,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 4);
         if (vtableOffset == 0) return 0;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1865,7 +1865,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 5);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1874,7 +1874,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 6);
         if (vtableOffset == 0) return 0;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1883,7 +1883,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 7);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1892,7 +1892,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 8);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
+        return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, fieldOffset, remainingDepth);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1901,7 +1901,7 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 9);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.NA877967FDEF65B5ED29FA12AD5046634A6B8239F428E5D77BF513D4524DB0B62.Helpers.Parse_GreedyMutable<TInputBuffer>(buffer, fieldOffset, remainingDepth, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.ExeFiles);
+        return global::FlatSharp.Compiler.Generated.NA877967FDEF65B5ED29FA12AD5046634A6B8239F428E5D77BF513D4524DB0B62.Helpers.Parse_GreedyMutable<TInputBuffer>(buffer, fieldOffset, remainingDepth, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.ExeFiles);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -1910,16 +1910,16 @@ namespace FlatSharp.Compiler.Generated.N77F686D92A64C1F2CDC1864BB7D889396EA11F53
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 10);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.NA877967FDEF65B5ED29FA12AD5046634A6B8239F428E5D77BF513D4524DB0B62.Helpers.Parse_GreedyMutable<TInputBuffer>(buffer, fieldOffset, remainingDepth, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.ModFiles);
+        return global::FlatSharp.Compiler.Generated.NA877967FDEF65B5ED29FA12AD5046634A6B8239F428E5D77BF513D4524DB0B62.Helpers.Parse_GreedyMutable<TInputBuffer>(buffer, fieldOffset, remainingDepth, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.ModFiles);
       }
       
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
-      static IList<@global::IxreZa.AppInfo_EffectObject> ReadIndex11Value (TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
+      static IList<global::IxreZa.AppInfo_EffectObject> ReadIndex11Value (TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
       {
         int vtableOffset = vtable.OffsetOf<TInputBuffer>(buffer, 11);
         if (vtableOffset == 0) return null;
         int fieldOffset = offset + vtableOffset;
-        return @global::FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFCCCF9E1138A10198D0BD97492.Helpers.Parse_GreedyMutable<TInputBuffer>(buffer, fieldOffset, remainingDepth, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.EffObjects);
+        return global::FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFCCCF9E1138A10198D0BD97492.Helpers.Parse_GreedyMutable<TInputBuffer>(buffer, fieldOffset, remainingDepth, Helpers.tableMetadata_245bae834581463f9e9183856eb91b40.EffObjects);
       }
     }
     
