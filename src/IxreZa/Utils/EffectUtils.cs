@@ -107,12 +107,12 @@ namespace IxreZa.Utils
 			JSONNode node = obj.GetValueOrDefault(key, defaultValue);
 			if (node.IsNumber)
 			{
-				return obj[key].AsInt;
+				return node.AsInt;
 			}
 
 			if (node.IsString)
 			{
-				return Int32.Parse((string)obj[key]);
+				return Int32.Parse((string)node);
 			}
 
 			return defaultValue;
