@@ -19,10 +19,7 @@ namespace FlatSharp.Attributes
     {
         public FlatBufferItemAttribute(ushort index)
         {
-            this.Index = index;
         }
-
-        public ushort Index { get; }
 
         public object DefaultValue { get; set; }
     }
@@ -32,15 +29,6 @@ namespace FlatSharp.Attributes
     {
         public FlatBufferMetadataAttribute(FlatBufferMetadataKind kind, string key, string value)
         {
-            this.Kind = kind;
-            this.Key = key;
-            this.Value = value;
         }
-
-        public FlatBufferMetadataKind Kind { get; }
-
-        public string Key { get; }
-
-        public string Value { get; }
     }
 }

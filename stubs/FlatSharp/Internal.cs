@@ -99,20 +99,15 @@ namespace FlatSharp.Internal
         }
     }
 
+    /// <summary>
+    /// Names a table field for the string and vector helpers; shared strings and write-through
+    /// are not supported, so nothing here reads it.
+    /// </summary>
     public sealed class TableFieldContext
     {
         public TableFieldContext(string fullName, bool sharedString, bool writeThrough)
         {
-            this.FullName = fullName;
-            this.SharedString = sharedString;
-            this.WriteThrough = writeThrough;
         }
-
-        public string FullName { get; }
-
-        public bool SharedString { get; }
-
-        public bool WriteThrough { get; }
     }
 
     /// <summary>
@@ -176,9 +171,10 @@ namespace FlatSharp.Internal
         }
 
         /// <summary>
-        /// Length, the most UTF-8 bytes the string can take, the trailing zero and alignment.
+        /// The uoffset that points at the string, alignment, its length, the most UTF-8 bytes it
+        /// can take and the trailing zero.
         /// </summary>
-        public static int GetMaxSize(string value) => 4 + System.Text.Encoding.UTF8.GetMaxByteCount(value.Length) + 1 + 3;
+        public static int GetMaxSize(string value) => 4 + 3 + 4 + System.Text.Encoding.UTF8.GetMaxByteCount(value.Length) + 1;
     }
 
     public static class FSThrow

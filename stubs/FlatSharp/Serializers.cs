@@ -13,14 +13,14 @@ namespace FlatSharp
         GreedyMutable,
     }
 
+    /// <summary>
+    /// Handed to a table's OnFlatSharpDeserialized hook; the tables here read nothing from it.
+    /// </summary>
     public sealed class FlatBufferDeserializationContext
     {
         public FlatBufferDeserializationContext(FlatBufferDeserializationOption deserializationOption)
         {
-            this.DeserializationOption = deserializationOption;
         }
-
-        public FlatBufferDeserializationOption DeserializationOption { get; }
     }
 
     public interface ISerializer

@@ -126,8 +126,12 @@ namespace IxreZa.Tests
             File.WriteAllBytes(path, Write(AppInfo_Game.Serializer, game));
             AssertSameGame(game, DataUtils.LoadAppEffectInfo(path));
 
-            File.WriteAllBytes(path, Write(AppInfo_Game.Serializer, Game(withEffects: false)));
-            Assert.Empty(DataUtils.LoadAppEffectInfo(path).EffObjects);
+            var bare = Game(withEffects: false);
+            bare.ExeFiles = Enumerable.Repeat("", 40).ToList();
+            File.WriteAllBytes(path, Write(AppInfo_Game.Serializer, bare));
+            var readBare = DataUtils.LoadAppEffectInfo(path);
+            Assert.Empty(readBare.EffObjects);
+            Assert.Equal(bare.ExeFiles, readBare.ExeFiles);
             Assert.Null(DataUtils.LoadAppEffectInfo(null));
         }
 
