@@ -190,6 +190,71 @@ namespace FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7A
             return tableReader_3bcec2bae05f4b91a77089a813afa2e5_GreedyMutable<TInputBuffer>.GetOrCreate(buffer, offset + buffer.ReadUOffset(offset), remainingDepth);
         }
 
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        private static string ReadIndex0Value<TInputBuffer>(TInputBuffer buffer, int offset, VTableGeneric vtable, short remainingDepth) where TInputBuffer : IInputBuffer
+        {
+            int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 0);
+            if (fieldOffset == 0)
+            {
+                return null;
+            }
+
+            int actualOffset = offset + fieldOffset;
+            return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+        }
+
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        private static string ReadIndex1Value<TInputBuffer>(TInputBuffer buffer, int offset, VTableGeneric vtable, short remainingDepth) where TInputBuffer : IInputBuffer
+        {
+            int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 1);
+            if (fieldOffset == 0)
+            {
+                return null;
+            }
+
+            int actualOffset = offset + fieldOffset;
+            return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+        }
+
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        private static string ReadIndex2Value<TInputBuffer>(TInputBuffer buffer, int offset, VTableGeneric vtable, short remainingDepth) where TInputBuffer : IInputBuffer
+        {
+            int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 2);
+            if (fieldOffset == 0)
+            {
+                return null;
+            }
+
+            int actualOffset = offset + fieldOffset;
+            return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+        }
+
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        private static string ReadIndex3Value<TInputBuffer>(TInputBuffer buffer, int offset, VTableGeneric vtable, short remainingDepth) where TInputBuffer : IInputBuffer
+        {
+            int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 3);
+            if (fieldOffset == 0)
+            {
+                return null;
+            }
+
+            int actualOffset = offset + fieldOffset;
+            return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+        }
+
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        private static bool ReadIndex4Value<TInputBuffer>(TInputBuffer buffer, int offset, VTableGeneric vtable, short remainingDepth) where TInputBuffer : IInputBuffer
+        {
+            int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 4);
+            if (fieldOffset == 0)
+            {
+                return true;
+            }
+
+            int actualOffset = offset + fieldOffset;
+            return global::FlatSharp.Compiler.Generated.N1B56312394AAA84E32CA7EDCB7D07A5B2E64E1AF0FB7AF7AC68C941AE6659E72.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+        }
+
         /// <summary>
         /// Reads each field from the buffer on every access, so the buffer must stay alive and
         /// unchanged while this object is in use. Setters throw.
@@ -224,132 +289,32 @@ namespace FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7A
 
             public override string Name
             {
-                get
-                {
-                    return ReadIndex0Value(this.__buffer, this.__offset, this.__vtable, this.__remainingDepth);
-                }
-
-                set
-                {
-                    FSThrow.NotMutable();
-                }
-            }
-
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private static string ReadIndex0Value(TInputBuffer buffer, int offset, VTableGeneric vtable, short remainingDepth)
-            {
-                int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 0);
-                if (fieldOffset == 0)
-                {
-                    return null;
-                }
-
-                int actualOffset = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+                get => ReadIndex0Value(this.__buffer, this.__offset, this.__vtable, this.__remainingDepth);
+                set => FSThrow.NotMutable();
             }
 
             public override string Description
             {
-                get
-                {
-                    return ReadIndex1Value(this.__buffer, this.__offset, this.__vtable, this.__remainingDepth);
-                }
-
-                set
-                {
-                    FSThrow.NotMutable();
-                }
-            }
-
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private static string ReadIndex1Value(TInputBuffer buffer, int offset, VTableGeneric vtable, short remainingDepth)
-            {
-                int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 1);
-                if (fieldOffset == 0)
-                {
-                    return null;
-                }
-
-                int actualOffset = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+                get => ReadIndex1Value(this.__buffer, this.__offset, this.__vtable, this.__remainingDepth);
+                set => FSThrow.NotMutable();
             }
 
             public override string File
             {
-                get
-                {
-                    return ReadIndex2Value(this.__buffer, this.__offset, this.__vtable, this.__remainingDepth);
-                }
-
-                set
-                {
-                    FSThrow.NotMutable();
-                }
-            }
-
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private static string ReadIndex2Value(TInputBuffer buffer, int offset, VTableGeneric vtable, short remainingDepth)
-            {
-                int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 2);
-                if (fieldOffset == 0)
-                {
-                    return null;
-                }
-
-                int actualOffset = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+                get => ReadIndex2Value(this.__buffer, this.__offset, this.__vtable, this.__remainingDepth);
+                set => FSThrow.NotMutable();
             }
 
             public override string Uuid
             {
-                get
-                {
-                    return ReadIndex3Value(this.__buffer, this.__offset, this.__vtable, this.__remainingDepth);
-                }
-
-                set
-                {
-                    FSThrow.NotMutable();
-                }
-            }
-
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private static string ReadIndex3Value(TInputBuffer buffer, int offset, VTableGeneric vtable, short remainingDepth)
-            {
-                int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 3);
-                if (fieldOffset == 0)
-                {
-                    return null;
-                }
-
-                int actualOffset = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+                get => ReadIndex3Value(this.__buffer, this.__offset, this.__vtable, this.__remainingDepth);
+                set => FSThrow.NotMutable();
             }
 
             public override bool PublicEdit
             {
-                get
-                {
-                    return ReadIndex4Value(this.__buffer, this.__offset, this.__vtable, this.__remainingDepth);
-                }
-
-                set
-                {
-                    FSThrow.NotMutable();
-                }
-            }
-
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private static bool ReadIndex4Value(TInputBuffer buffer, int offset, VTableGeneric vtable, short remainingDepth)
-            {
-                int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 4);
-                if (fieldOffset == 0)
-                {
-                    return true;
-                }
-
-                int actualOffset = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.N1B56312394AAA84E32CA7EDCB7D07A5B2E64E1AF0FB7AF7AC68C941AE6659E72.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+                get => ReadIndex4Value(this.__buffer, this.__offset, this.__vtable, this.__remainingDepth);
+                set => FSThrow.NotMutable();
             }
         }
 
@@ -404,23 +369,7 @@ namespace FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7A
                     return this.__index0Value;
                 }
 
-                set
-                {
-                    FSThrow.NotMutable();
-                }
-            }
-
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private static string ReadIndex0Value(TInputBuffer buffer, int offset, VTableGeneric vtable, short remainingDepth)
-            {
-                int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 0);
-                if (fieldOffset == 0)
-                {
-                    return null;
-                }
-
-                int actualOffset = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+                set => FSThrow.NotMutable();
             }
 
             public override string Description
@@ -436,23 +385,7 @@ namespace FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7A
                     return this.__index1Value;
                 }
 
-                set
-                {
-                    FSThrow.NotMutable();
-                }
-            }
-
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private static string ReadIndex1Value(TInputBuffer buffer, int offset, VTableGeneric vtable, short remainingDepth)
-            {
-                int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 1);
-                if (fieldOffset == 0)
-                {
-                    return null;
-                }
-
-                int actualOffset = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+                set => FSThrow.NotMutable();
             }
 
             public override string File
@@ -468,23 +401,7 @@ namespace FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7A
                     return this.__index2Value;
                 }
 
-                set
-                {
-                    FSThrow.NotMutable();
-                }
-            }
-
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private static string ReadIndex2Value(TInputBuffer buffer, int offset, VTableGeneric vtable, short remainingDepth)
-            {
-                int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 2);
-                if (fieldOffset == 0)
-                {
-                    return null;
-                }
-
-                int actualOffset = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+                set => FSThrow.NotMutable();
             }
 
             public override string Uuid
@@ -500,23 +417,7 @@ namespace FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7A
                     return this.__index3Value;
                 }
 
-                set
-                {
-                    FSThrow.NotMutable();
-                }
-            }
-
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private static string ReadIndex3Value(TInputBuffer buffer, int offset, VTableGeneric vtable, short remainingDepth)
-            {
-                int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 3);
-                if (fieldOffset == 0)
-                {
-                    return null;
-                }
-
-                int actualOffset = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+                set => FSThrow.NotMutable();
             }
 
             public override bool PublicEdit
@@ -532,23 +433,7 @@ namespace FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7A
                     return this.__index4Value;
                 }
 
-                set
-                {
-                    FSThrow.NotMutable();
-                }
-            }
-
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private static bool ReadIndex4Value(TInputBuffer buffer, int offset, VTableGeneric vtable, short remainingDepth)
-            {
-                int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 4);
-                if (fieldOffset == 0)
-                {
-                    return true;
-                }
-
-                int actualOffset = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.N1B56312394AAA84E32CA7EDCB7D07A5B2E64E1AF0FB7AF7AC68C941AE6659E72.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+                set => FSThrow.NotMutable();
             }
         }
 
@@ -589,132 +474,32 @@ namespace FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7A
 
             public override string Name
             {
-                get
-                {
-                    return this.__index0Value;
-                }
-
-                set
-                {
-                    FSThrow.NotMutable();
-                }
-            }
-
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private static string ReadIndex0Value(TInputBuffer buffer, int offset, VTableGeneric vtable, short remainingDepth)
-            {
-                int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 0);
-                if (fieldOffset == 0)
-                {
-                    return null;
-                }
-
-                int actualOffset = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+                get => this.__index0Value;
+                set => FSThrow.NotMutable();
             }
 
             public override string Description
             {
-                get
-                {
-                    return this.__index1Value;
-                }
-
-                set
-                {
-                    FSThrow.NotMutable();
-                }
-            }
-
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private static string ReadIndex1Value(TInputBuffer buffer, int offset, VTableGeneric vtable, short remainingDepth)
-            {
-                int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 1);
-                if (fieldOffset == 0)
-                {
-                    return null;
-                }
-
-                int actualOffset = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+                get => this.__index1Value;
+                set => FSThrow.NotMutable();
             }
 
             public override string File
             {
-                get
-                {
-                    return this.__index2Value;
-                }
-
-                set
-                {
-                    FSThrow.NotMutable();
-                }
-            }
-
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private static string ReadIndex2Value(TInputBuffer buffer, int offset, VTableGeneric vtable, short remainingDepth)
-            {
-                int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 2);
-                if (fieldOffset == 0)
-                {
-                    return null;
-                }
-
-                int actualOffset = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+                get => this.__index2Value;
+                set => FSThrow.NotMutable();
             }
 
             public override string Uuid
             {
-                get
-                {
-                    return this.__index3Value;
-                }
-
-                set
-                {
-                    FSThrow.NotMutable();
-                }
-            }
-
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private static string ReadIndex3Value(TInputBuffer buffer, int offset, VTableGeneric vtable, short remainingDepth)
-            {
-                int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 3);
-                if (fieldOffset == 0)
-                {
-                    return null;
-                }
-
-                int actualOffset = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+                get => this.__index3Value;
+                set => FSThrow.NotMutable();
             }
 
             public override bool PublicEdit
             {
-                get
-                {
-                    return this.__index4Value;
-                }
-
-                set
-                {
-                    FSThrow.NotMutable();
-                }
-            }
-
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private static bool ReadIndex4Value(TInputBuffer buffer, int offset, VTableGeneric vtable, short remainingDepth)
-            {
-                int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 4);
-                if (fieldOffset == 0)
-                {
-                    return true;
-                }
-
-                int actualOffset = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.N1B56312394AAA84E32CA7EDCB7D07A5B2E64E1AF0FB7AF7AC68C941AE6659E72.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+                get => this.__index4Value;
+                set => FSThrow.NotMutable();
             }
         }
 
@@ -755,132 +540,32 @@ namespace FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7A
 
             public override string Name
             {
-                get
-                {
-                    return this.__index0Value;
-                }
-
-                set
-                {
-                    this.__index0Value = value;
-                }
-            }
-
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private static string ReadIndex0Value(TInputBuffer buffer, int offset, VTableGeneric vtable, short remainingDepth)
-            {
-                int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 0);
-                if (fieldOffset == 0)
-                {
-                    return null;
-                }
-
-                int actualOffset = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+                get => this.__index0Value;
+                set => this.__index0Value = value;
             }
 
             public override string Description
             {
-                get
-                {
-                    return this.__index1Value;
-                }
-
-                set
-                {
-                    this.__index1Value = value;
-                }
-            }
-
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private static string ReadIndex1Value(TInputBuffer buffer, int offset, VTableGeneric vtable, short remainingDepth)
-            {
-                int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 1);
-                if (fieldOffset == 0)
-                {
-                    return null;
-                }
-
-                int actualOffset = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+                get => this.__index1Value;
+                set => this.__index1Value = value;
             }
 
             public override string File
             {
-                get
-                {
-                    return this.__index2Value;
-                }
-
-                set
-                {
-                    this.__index2Value = value;
-                }
-            }
-
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private static string ReadIndex2Value(TInputBuffer buffer, int offset, VTableGeneric vtable, short remainingDepth)
-            {
-                int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 2);
-                if (fieldOffset == 0)
-                {
-                    return null;
-                }
-
-                int actualOffset = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+                get => this.__index2Value;
+                set => this.__index2Value = value;
             }
 
             public override string Uuid
             {
-                get
-                {
-                    return this.__index3Value;
-                }
-
-                set
-                {
-                    this.__index3Value = value;
-                }
-            }
-
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private static string ReadIndex3Value(TInputBuffer buffer, int offset, VTableGeneric vtable, short remainingDepth)
-            {
-                int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 3);
-                if (fieldOffset == 0)
-                {
-                    return null;
-                }
-
-                int actualOffset = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+                get => this.__index3Value;
+                set => this.__index3Value = value;
             }
 
             public override bool PublicEdit
             {
-                get
-                {
-                    return this.__index4Value;
-                }
-
-                set
-                {
-                    this.__index4Value = value;
-                }
-            }
-
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private static bool ReadIndex4Value(TInputBuffer buffer, int offset, VTableGeneric vtable, short remainingDepth)
-            {
-                int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 4);
-                if (fieldOffset == 0)
-                {
-                    return true;
-                }
-
-                int actualOffset = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.N1B56312394AAA84E32CA7EDCB7D07A5B2E64E1AF0FB7AF7AC68C941AE6659E72.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+                get => this.__index4Value;
+                set => this.__index4Value = value;
             }
         }
 

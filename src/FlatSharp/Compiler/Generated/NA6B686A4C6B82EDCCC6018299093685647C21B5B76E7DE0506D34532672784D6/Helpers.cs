@@ -125,6 +125,19 @@ namespace FlatSharp.Compiler.Generated.NA6B686A4C6B82EDCCC6018299093685647C21B5B
             return tableReader_d7157a33f7ec88eafa9e2571545386a6_GreedyMutable<TInputBuffer>.GetOrCreate(buffer, offset + buffer.ReadUOffset(offset), remainingDepth);
         }
 
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        private static string ReadIndex0Value<TInputBuffer>(TInputBuffer buffer, int offset, VTable4 vtable, short remainingDepth) where TInputBuffer : IInputBuffer
+        {
+            int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 0);
+            if (fieldOffset == 0)
+            {
+                return null;
+            }
+
+            int actualOffset = offset + fieldOffset;
+            return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+        }
+
         /// <summary>
         /// Reads each field from the buffer on every access, so the buffer must stay alive and
         /// unchanged while this object is in use. Setters throw.
@@ -159,41 +172,14 @@ namespace FlatSharp.Compiler.Generated.NA6B686A4C6B82EDCCC6018299093685647C21B5B
 
             public override string Appid
             {
-                get
-                {
-                    return ReadIndex0Value(this.__buffer, this.__offset, this.__vtable, this.__remainingDepth);
-                }
-
-                set
-                {
-                    FSThrow.NotMutable();
-                }
-            }
-
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private static string ReadIndex0Value(TInputBuffer buffer, int offset, VTable4 vtable, short remainingDepth)
-            {
-                int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 0);
-                if (fieldOffset == 0)
-                {
-                    return null;
-                }
-
-                int actualOffset = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+                get => ReadIndex0Value(this.__buffer, this.__offset, this.__vtable, this.__remainingDepth);
+                set => FSThrow.NotMutable();
             }
 
             public override global::System.Collections.Generic.IList<global::IxreZa.AppCustomize_Effect> EffectList
             {
-                get
-                {
-                    return ReadIndex1Value(this.__buffer, this.__offset, this.__vtable, this.__remainingDepth);
-                }
-
-                set
-                {
-                    FSThrow.NotMutable();
-                }
+                get => ReadIndex1Value(this.__buffer, this.__offset, this.__vtable, this.__remainingDepth);
+                set => FSThrow.NotMutable();
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -258,23 +244,7 @@ namespace FlatSharp.Compiler.Generated.NA6B686A4C6B82EDCCC6018299093685647C21B5B
                     return this.__index0Value;
                 }
 
-                set
-                {
-                    FSThrow.NotMutable();
-                }
-            }
-
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private static string ReadIndex0Value(TInputBuffer buffer, int offset, VTable4 vtable, short remainingDepth)
-            {
-                int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 0);
-                if (fieldOffset == 0)
-                {
-                    return null;
-                }
-
-                int actualOffset = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+                set => FSThrow.NotMutable();
             }
 
             public override global::System.Collections.Generic.IList<global::IxreZa.AppCustomize_Effect> EffectList
@@ -290,10 +260,7 @@ namespace FlatSharp.Compiler.Generated.NA6B686A4C6B82EDCCC6018299093685647C21B5B
                     return this.__index1Value;
                 }
 
-                set
-                {
-                    FSThrow.NotMutable();
-                }
+                set => FSThrow.NotMutable();
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -341,41 +308,14 @@ namespace FlatSharp.Compiler.Generated.NA6B686A4C6B82EDCCC6018299093685647C21B5B
 
             public override string Appid
             {
-                get
-                {
-                    return this.__index0Value;
-                }
-
-                set
-                {
-                    FSThrow.NotMutable();
-                }
-            }
-
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private static string ReadIndex0Value(TInputBuffer buffer, int offset, VTable4 vtable, short remainingDepth)
-            {
-                int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 0);
-                if (fieldOffset == 0)
-                {
-                    return null;
-                }
-
-                int actualOffset = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+                get => this.__index0Value;
+                set => FSThrow.NotMutable();
             }
 
             public override global::System.Collections.Generic.IList<global::IxreZa.AppCustomize_Effect> EffectList
             {
-                get
-                {
-                    return this.__index1Value;
-                }
-
-                set
-                {
-                    FSThrow.NotMutable();
-                }
+                get => this.__index1Value;
+                set => FSThrow.NotMutable();
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -423,41 +363,14 @@ namespace FlatSharp.Compiler.Generated.NA6B686A4C6B82EDCCC6018299093685647C21B5B
 
             public override string Appid
             {
-                get
-                {
-                    return this.__index0Value;
-                }
-
-                set
-                {
-                    this.__index0Value = value;
-                }
-            }
-
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private static string ReadIndex0Value(TInputBuffer buffer, int offset, VTable4 vtable, short remainingDepth)
-            {
-                int fieldOffset = vtable.OffsetOf<TInputBuffer>(buffer, 0);
-                if (fieldOffset == 0)
-                {
-                    return null;
-                }
-
-                int actualOffset = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, actualOffset, remainingDepth);
+                get => this.__index0Value;
+                set => this.__index0Value = value;
             }
 
             public override global::System.Collections.Generic.IList<global::IxreZa.AppCustomize_Effect> EffectList
             {
-                get
-                {
-                    return this.__index1Value;
-                }
-
-                set
-                {
-                    this.__index1Value = value;
-                }
+                get => this.__index1Value;
+                set => this.__index1Value = value;
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
