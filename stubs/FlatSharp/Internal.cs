@@ -171,10 +171,9 @@ namespace FlatSharp.Internal
         }
 
         /// <summary>
-        /// The uoffset that points at the string, alignment, its length, the most UTF-8 bytes it
-        /// can take and the trailing zero.
+        /// Length, the most UTF-8 bytes the string can take, the trailing zero and alignment.
         /// </summary>
-        public static int GetMaxSize(string value) => 4 + 3 + 4 + System.Text.Encoding.UTF8.GetMaxByteCount(value.Length) + 1;
+        public static int GetMaxSize(string value) => 4 + System.Text.Encoding.UTF8.GetMaxByteCount(value.Length) + 1 + 3;
     }
 
     public static class FSThrow

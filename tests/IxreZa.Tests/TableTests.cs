@@ -127,7 +127,7 @@ namespace IxreZa.Tests
             AssertSameGame(game, DataUtils.LoadAppEffectInfo(path));
 
             var bare = Game(withEffects: false);
-            bare.ExeFiles = Enumerable.Repeat("", 40).ToList();
+            bare.ExeFiles = Enumerable.Repeat("", 400).ToList();
             File.WriteAllBytes(path, Write(AppInfo_Game.Serializer, bare));
             var readBare = DataUtils.LoadAppEffectInfo(path);
             Assert.Empty(readBare.EffObjects);

@@ -10,10 +10,10 @@ namespace FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFC
         internal static int GetMaxSize(global::System.Collections.Generic.IList<global::IxreZa.AppInfo_EffectObject> value)
         {
             int count = value.Count;
-            // The estimate starts from a fixed base of 14 and adds each element's own maximum
-            // size. The three branches sum the same values, reading arrays and Lists through their
-            // concrete types.
-            int num = 14;
+            // The estimate starts from a fixed base of 14 and a 4-byte offset slot per element, and
+            // adds each element's own maximum size. The three branches sum the same values, reading
+            // arrays and Lists through their concrete types.
+            int num = 14 + 4 * count;
             switch (value)
             {
                 case global::IxreZa.AppInfo_EffectObject[] array:

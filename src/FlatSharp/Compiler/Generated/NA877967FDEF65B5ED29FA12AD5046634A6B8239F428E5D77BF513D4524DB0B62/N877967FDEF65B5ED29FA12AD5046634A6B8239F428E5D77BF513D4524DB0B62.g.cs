@@ -5,7 +5,7 @@ namespace FlatSharp.Compiler.Generated.NA877967FDEF65B5ED29FA12AD5046634A6B8239F
     internal static int GetMaxSize(global::System.Collections.Generic.IList<string> value)
     {
       int localSerializedSize = value.Count;
-      int maxSize = 14;
+      int maxSize = 14 + 4 * localSerializedSize;
       if (value is string[] valueAsArray)
       {
         for (int i = 0; i < valueAsArray.Length; ++i)

@@ -11,9 +11,9 @@ namespace FlatSharp.Compiler.Generated.NA95E3A3FC4EAAE219F8BA4819F947C6BD55A4710
         internal static int GetMaxSize(System.Collections.Generic.IList<IxreZa.Eff_TrackObject> value)
         {
             var count = value.Count;
-            // The total is 14 bytes of padding allowance plus each element's worst case, so an
-            // empty list still reports 14.
-            var size = 14;  // worst-case padding.
+            // The total is 14 bytes of padding allowance plus each element's 4-byte offset slot and
+            // worst case, so an empty list still reports 14.
+            var size = 14 + 4 * count;  // worst-case padding and offset slots.
 
             {
                 // The array and List<T> branches do the same work as the general loop below but
