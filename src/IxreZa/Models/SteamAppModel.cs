@@ -73,7 +73,7 @@ namespace IxreZa.Models
 			{
 				// Errors are logged, and the app is still returned with only AppId or partial
 				// fields set.
-				Console.WriteLine("SteamAppModel", err, $"Failed to load entry with appId {app.AppId}");
+				Console.WriteLine("SteamAppModel {1} {0}", err, $"Failed to load entry with appId {app.AppId}");
 			}
 			return app;
 		}

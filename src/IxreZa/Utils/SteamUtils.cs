@@ -126,7 +126,7 @@ namespace IxreZa.Utils
 			}
 			catch (Exception err)
 			{
-				Console.WriteLine("GetDownloadingAppList error.", err);
+				Console.WriteLine("GetDownloadingAppList error. {0}", err);
 			}
 		}
 
@@ -245,7 +245,7 @@ namespace IxreZa.Utils
 						catch (Exception ex)
 						{
 							// A bad entry is logged and skipped, and i still advances.
-							Console.WriteLine("GetLibraryPaths for catch", ex);
+							Console.WriteLine("GetLibraryPaths for catch {0}", ex);
 						}
 
 						i++;
@@ -254,7 +254,7 @@ namespace IxreZa.Utils
 			}
 			catch (Exception ex)
 			{
-				Console.WriteLine("GetLibraryPaths Read libraryFoldersPath catch", ex);
+				Console.WriteLine("GetLibraryPaths Read libraryFoldersPath catch {0}", ex);
 			}
 
 			return all.ToArray();
