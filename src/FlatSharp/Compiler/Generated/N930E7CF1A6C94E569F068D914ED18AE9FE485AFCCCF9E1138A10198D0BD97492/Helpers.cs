@@ -13,7 +13,7 @@ namespace FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFC
             // The estimate starts from a fixed base of 14 and a 4-byte offset slot per element, and
             // adds each element's own maximum size. The three branches sum the same values, reading
             // arrays and Lists through their concrete types.
-            int num = 14 + 4 * count;
+            int size = 14 + 4 * count;
             switch (value)
             {
                 case global::IxreZa.AppInfo_EffectObject[] array:
@@ -23,29 +23,29 @@ namespace FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFC
                         // A null element throws here, so a list with a null entry cannot be sized
                         // or serialized.
                         global::FlatSharp.Internal.SerializationHelpers.EnsureNonNull<global::IxreZa.AppInfo_EffectObject>(table);
-                        num += global::FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7AECFC15D409D34F5B7D016174.Helpers.GetMaxSize(table);
+                        size += global::FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7AECFC15D409D34F5B7D016174.Helpers.GetMaxSize(table);
                     }
                     break;
                 case global::System.Collections.Generic.List<global::IxreZa.AppInfo_EffectObject> list:
                     {
                         for (int j = 0; j < list.Count; j++)
                         {
-                            global::IxreZa.AppInfo_EffectObject table2 = list[j];
-                            global::FlatSharp.Internal.SerializationHelpers.EnsureNonNull<global::IxreZa.AppInfo_EffectObject>(table2);
-                            num += global::FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7AECFC15D409D34F5B7D016174.Helpers.GetMaxSize(table2);
+                            global::IxreZa.AppInfo_EffectObject table = list[j];
+                            global::FlatSharp.Internal.SerializationHelpers.EnsureNonNull<global::IxreZa.AppInfo_EffectObject>(table);
+                            size += global::FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7AECFC15D409D34F5B7D016174.Helpers.GetMaxSize(table);
                         }
                         break;
                     }
                 default:
                     for (int k = 0; k < count; k++)
                     {
-                        global::IxreZa.AppInfo_EffectObject table3 = value[k];
-                        global::FlatSharp.Internal.SerializationHelpers.EnsureNonNull<global::IxreZa.AppInfo_EffectObject>(table3);
-                        num += global::FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7AECFC15D409D34F5B7D016174.Helpers.GetMaxSize(table3);
+                        global::IxreZa.AppInfo_EffectObject table = value[k];
+                        global::FlatSharp.Internal.SerializationHelpers.EnsureNonNull<global::IxreZa.AppInfo_EffectObject>(table);
+                        size += global::FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7AECFC15D409D34F5B7D016174.Helpers.GetMaxSize(table);
                     }
                     break;
             }
-            return num;
+            return size;
         }
 
         internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, global::System.Span<byte> span, global::System.Collections.Generic.IList<global::IxreZa.AppInfo_EffectObject> value, int offset, global::FlatSharp.Internal.SerializationContext context)
@@ -53,17 +53,17 @@ namespace FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFC
         {
             // The count is read once and written as the length prefix. The array and List loops
             // below bound themselves by their own Length and Count instead.
-            int num = value.Count;
-            // Reserves a vector of num items, each 4 bytes with 4-byte alignment. num2 is where
-            // the length prefix goes; the item slots follow it.
-            int num2 = context.AllocateVector(4, num, 4);
+            int itemCount = value.Count;
+            // Reserves a vector of itemCount items, each 4 bytes with 4-byte alignment. itemBuffer is
+            // where the length prefix goes; the item slots follow it.
+            int itemBuffer = context.AllocateVector(4, itemCount, 4);
             // The field at offset gets a relative offset to the vector start, so the vector must
             // be allocated before this write.
-            global::FlatSharp.Internal.SpanWriterExtensions.WriteUOffset(spanWriter, span, offset, num2);
-            spanWriter.WriteInt(span, num, num2);
-            // Skips the 4-byte length prefix so num2 points at slot 0. For example, a vector
+            global::FlatSharp.Internal.SpanWriterExtensions.WriteUOffset(spanWriter, span, offset, itemBuffer);
+            spanWriter.WriteInt(span, itemCount, itemBuffer);
+            // Skips the 4-byte length prefix so itemBuffer points at slot 0. For example, a vector
             // placed at 100 with 3 items has its length at 100 and slots at 104, 108 and 112.
-            num2 += 4;
+            itemBuffer += 4;
             if (value is global::IxreZa.AppInfo_EffectObject[] array)
             {
                 global::IxreZa.AppInfo_EffectObject table;
@@ -72,10 +72,10 @@ namespace FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFC
                     table = array[i];
                     global::FlatSharp.Internal.SerializationHelpers.EnsureNonNull<global::IxreZa.AppInfo_EffectObject>(table);
                     // Each element's table is written elsewhere in the span, and the offset to it
-                    // is stored in the 4-byte slot at num2. A null element throws here before its
-                    // slot is filled.
-                    global::FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7AECFC15D409D34F5B7D016174.Helpers.Serialize(spanWriter, span, table, num2, context);
-                    num2 += 4;
+                    // is stored in the 4-byte slot at itemBuffer. A null element throws here before
+                    // its slot is filled.
+                    global::FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7AECFC15D409D34F5B7D016174.Helpers.Serialize(spanWriter, span, table, itemBuffer, context);
+                    itemBuffer += 4;
                 }
             }
             else
@@ -84,21 +84,21 @@ namespace FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFC
                 {
                     for (int j = 0; j < list.Count; j++)
                     {
-                        global::IxreZa.AppInfo_EffectObject table2 = list[j];
-                        global::FlatSharp.Internal.SerializationHelpers.EnsureNonNull<global::IxreZa.AppInfo_EffectObject>(table2);
-                        global::FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7AECFC15D409D34F5B7D016174.Helpers.Serialize(spanWriter, span, table2, num2, context);
-                        num2 += 4;
+                        global::IxreZa.AppInfo_EffectObject table = list[j];
+                        global::FlatSharp.Internal.SerializationHelpers.EnsureNonNull<global::IxreZa.AppInfo_EffectObject>(table);
+                        global::FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7AECFC15D409D34F5B7D016174.Helpers.Serialize(spanWriter, span, table, itemBuffer, context);
+                        itemBuffer += 4;
                     }
                     // Returns so the general IList loop below does not serialize the same elements
                     // a second time.
                     return;
                 }
-                for (int k = 0; k < num; k++)
+                for (int k = 0; k < itemCount; k++)
                 {
-                    global::IxreZa.AppInfo_EffectObject table3 = value[k];
-                    global::FlatSharp.Internal.SerializationHelpers.EnsureNonNull<global::IxreZa.AppInfo_EffectObject>(table3);
-                    global::FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7AECFC15D409D34F5B7D016174.Helpers.Serialize(spanWriter, span, table3, num2, context);
-                    num2 += 4;
+                    global::IxreZa.AppInfo_EffectObject table = value[k];
+                    global::FlatSharp.Internal.SerializationHelpers.EnsureNonNull<global::IxreZa.AppInfo_EffectObject>(table);
+                    global::FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7AECFC15D409D34F5B7D016174.Helpers.Serialize(spanWriter, span, table, itemBuffer, context);
+                    itemBuffer += 4;
                 }
             }
         }
@@ -443,9 +443,9 @@ namespace FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFC
                 // count has a row. For example, count 70 gives 70 / 32 + 1 = 3 rows, count 64 also
                 // gives 3 (one spare), and count 0 still gives 1. ArrayPool may hand back a longer
                 // array than asked for; only the first rows are ever indexed.
-                int num = (int)(value.count / 32) + 1;
+                int rowCount = value.count / 32 + 1;
                 // The outer array of rows is rented here and given back in ReturnToPool.
-                value.items = global::System.Buffers.ArrayPool<global::FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7AECFC15D409D34F5B7D016174.Helpers.tableReader_3bcec2bae05f4b91a77089a813afa2e5_Progressive<TInputBuffer>[]>.Shared.Rent(num);
+                value.items = global::System.Buffers.ArrayPool<global::FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7AECFC15D409D34F5B7D016174.Helpers.tableReader_3bcec2bae05f4b91a77089a813afa2e5_Progressive<TInputBuffer>[]>.Shared.Rent(rowCount);
                 value.inUse = 1;
                 return value;
             }
@@ -478,29 +478,29 @@ namespace FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFC
                 buffer = default(TInputBuffer);
                 fieldContext = null;
                 remainingDepth = -1;
-                global::FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7AECFC15D409D34F5B7D016174.Helpers.tableReader_3bcec2bae05f4b91a77089a813afa2e5_Progressive<TInputBuffer>[][] array = items;
+                global::FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7AECFC15D409D34F5B7D016174.Helpers.tableReader_3bcec2bae05f4b91a77089a813afa2e5_Progressive<TInputBuffer>[][] toDispose = items;
                 // items is detached before the rows are handed back, so this instance holds no
                 // reference to arrays the pool may already have given to someone else.
                 items = null;
-                if (array != null)
+                if (toDispose != null)
                 {
-                    for (int i = 0; i < array.Length; i++)
+                    for (int i = 0; i < toDispose.Length; i++)
                     {
-                        global::FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7AECFC15D409D34F5B7D016174.Helpers.tableReader_3bcec2bae05f4b91a77089a813afa2e5_Progressive<TInputBuffer>[] array2 = array[i];
-                        if (array2 != null)
+                        global::FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7AECFC15D409D34F5B7D016174.Helpers.tableReader_3bcec2bae05f4b91a77089a813afa2e5_Progressive<TInputBuffer>[] row = toDispose[i];
+                        if (row != null)
                         {
                             // Rows go back with clearArray: true because ProgressiveGet treats a
                             // null slot as "not parsed yet". A row rented again later then holds
                             // no item left over from an earlier buffer.
-                            global::System.Buffers.ArrayPool<global::FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7AECFC15D409D34F5B7D016174.Helpers.tableReader_3bcec2bae05f4b91a77089a813afa2e5_Progressive<TInputBuffer>>.Shared.Return(array2, clearArray: true);
+                            global::System.Buffers.ArrayPool<global::FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7AECFC15D409D34F5B7D016174.Helpers.tableReader_3bcec2bae05f4b91a77089a813afa2e5_Progressive<TInputBuffer>>.Shared.Return(row, clearArray: true);
                             // The outer array's slots are nulled before it goes back to the pool,
                             // because GetOrCreateRow treats a null slot as a row that has not been
                             // rented yet.
-                            array[i] = null;
+                            toDispose[i] = null;
                         }
                     }
 
-                    global::System.Buffers.ArrayPool<global::FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7AECFC15D409D34F5B7D016174.Helpers.tableReader_3bcec2bae05f4b91a77089a813afa2e5_Progressive<TInputBuffer>[]>.Shared.Return(array);
+                    global::System.Buffers.ArrayPool<global::FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7AECFC15D409D34F5B7D016174.Helpers.tableReader_3bcec2bae05f4b91a77089a813afa2e5_Progressive<TInputBuffer>[]>.Shared.Return(toDispose);
 
                     // The instance is pooled only inside this branch, that is, only when items was
                     // still set.
@@ -598,21 +598,21 @@ namespace FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFC
             {
                 // The length prefix is read before a pooled or new instance is chosen, so the list
                 // can be sized for it up front.
-                int num = (int)buffer.ReadUInt(offset);
+                int count = (int)buffer.ReadUInt(offset);
                 offset += 4;
                 if (ObjectPool.TryGet<global::FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFCCCF9E1138A10198D0BD97492.Helpers.GeneratedVector_d92ad6ccadce864540c33930638c8df4_Greedy<TInputBuffer>>(out global::FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFCCCF9E1138A10198D0BD97492.Helpers.GeneratedVector_d92ad6ccadce864540c33930638c8df4_Greedy<TInputBuffer> value))
                 {
                     // A pooled list is empty after ReturnToPool, so only its capacity has to be
-                    // raised to fit num items.
-                    value.list.EnsureCapacity(num);
+                    // raised to fit count items.
+                    value.list.EnsureCapacity(count);
                 }
                 else
                 {
-                    value = new global::FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFCCCF9E1138A10198D0BD97492.Helpers.GeneratedVector_d92ad6ccadce864540c33930638c8df4_Greedy<TInputBuffer>(num);
+                    value = new global::FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFCCCF9E1138A10198D0BD97492.Helpers.GeneratedVector_d92ad6ccadce864540c33930638c8df4_Greedy<TInputBuffer>(count);
                 }
 
                 global::System.Collections.Generic.List<global::FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7AECFC15D409D34F5B7D016174.Helpers.tableReader_3bcec2bae05f4b91a77089a813afa2e5_Greedy<TInputBuffer>> list = value.list;
-                for (int i = 0; i < num; i++)
+                for (int i = 0; i < count; i++)
                 {
                     global::FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7AECFC15D409D34F5B7D016174.Helpers.tableReader_3bcec2bae05f4b91a77089a813afa2e5_Greedy<TInputBuffer> item = global::FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7AECFC15D409D34F5B7D016174.Helpers.Parse_Greedy(buffer, offset, remainingDepth);
                     list.Add(item);
@@ -738,19 +738,19 @@ namespace FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFC
 
             public static global::FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFCCCF9E1138A10198D0BD97492.Helpers.GeneratedVector_d92ad6ccadce864540c33930638c8df4_GreedyMutable<TInputBuffer> GetOrCreate(TInputBuffer buffer, int offset, short remainingDepth, global::FlatSharp.Internal.TableFieldContext fieldContext)
             {
-                int num = (int)buffer.ReadUInt(offset);
+                int count = (int)buffer.ReadUInt(offset);
                 offset += 4;
                 if (ObjectPool.TryGet<global::FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFCCCF9E1138A10198D0BD97492.Helpers.GeneratedVector_d92ad6ccadce864540c33930638c8df4_GreedyMutable<TInputBuffer>>(out global::FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFCCCF9E1138A10198D0BD97492.Helpers.GeneratedVector_d92ad6ccadce864540c33930638c8df4_GreedyMutable<TInputBuffer> value))
                 {
-                    value.list.EnsureCapacity(num);
+                    value.list.EnsureCapacity(count);
                 }
                 else
                 {
-                    value = new global::FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFCCCF9E1138A10198D0BD97492.Helpers.GeneratedVector_d92ad6ccadce864540c33930638c8df4_GreedyMutable<TInputBuffer>(num);
+                    value = new global::FlatSharp.Compiler.Generated.N930E7CF1A6C94E569F068D914ED18AE9FE485AFCCCF9E1138A10198D0BD97492.Helpers.GeneratedVector_d92ad6ccadce864540c33930638c8df4_GreedyMutable<TInputBuffer>(count);
                 }
 
                 global::System.Collections.Generic.List<global::IxreZa.AppInfo_EffectObject> list = value.list;
-                for (int i = 0; i < num; i++)
+                for (int i = 0; i < count; i++)
                 {
                     global::FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7AECFC15D409D34F5B7D016174.Helpers.tableReader_3bcec2bae05f4b91a77089a813afa2e5_GreedyMutable<TInputBuffer> item = global::FlatSharp.Compiler.Generated.N4F2F5848C6F15A633C934A3F46D463FB20FF9A7AECFC15D409D34F5B7D016174.Helpers.Parse_GreedyMutable(buffer, offset, remainingDepth);
                     list.Add(item);
