@@ -27,7 +27,7 @@ namespace IxreZa.Utils
 		protected readonly string mSteamDirPath;
 		protected readonly string LibrarycacheDirPath;
 
-		private uint univeseNumber;
+		private uint universeNumber;
 		private const uint MagicNumber = 0x07564427;
 		private const uint MagicNumberV2 = 0x07564428;
 
@@ -149,11 +149,11 @@ namespace IxreZa.Utils
 					return null;
 				}
 
-				string str1 = (data["installdir"])?.ToString();
+				string installDir = data["installdir"]?.ToString();
 
-				ThrowIsNull(str1);
+				ThrowIsNull(installDir);
 
-				string directoryName = System.IO.Path.GetDirectoryName(filename);
+				string directoryName = Path.GetDirectoryName(filename);
 
 
 
@@ -162,9 +162,9 @@ namespace IxreZa.Utils
 				return new SteamAppModel()
 				{
 					AppId = (uint)(data["appid"] ?? data["appID"] ?? data["AppId"]),
-					Name = data["name"]?.ToString() ?? str1,
-					InstalledDir = System.IO.Path.Combine(ThrowIsNull(directoryName), "common", str1),
-					BuildId = (uint)(data["buildid"] ?? data["buildid"] ?? data["buildid"])
+					Name = data["name"]?.ToString() ?? installDir,
+					InstalledDir = Path.Combine(ThrowIsNull(directoryName), "common", installDir),
+					BuildId = (uint)data["buildid"]
 				};
 			}
 			catch (Exception err)
@@ -206,12 +206,12 @@ namespace IxreZa.Utils
 			// The main steamapps folder is always first, even when libraryfolders.vdf is missing
 			// or unreadable.
 			var all = new List<string>();
-			all.Add(System.IO.Path.Combine(mSteamDirPath, "steamapps"));
+			all.Add(Path.Combine(mSteamDirPath, "steamapps"));
 
 			try
 			{
-				string libraryFoldersPath = System.IO.Path.Combine(mSteamDirPath, "steamapps", "libraryfolders.vdf");
-				if ((System.IO.File.Exists(libraryFoldersPath)))
+				string libraryFoldersPath = Path.Combine(mSteamDirPath, "steamapps", "libraryfolders.vdf");
+				if (File.Exists(libraryFoldersPath))
 				{
 					var data = VdfHelper.Read(libraryFoldersPath);
 					int i = 1;
@@ -227,14 +227,14 @@ namespace IxreZa.Utils
 								break;
 							}
 
-							var path = (folderKv["path"]).ToString();
+							var path = folderKv["path"].ToString();
 							if (!string.IsNullOrEmpty(path))
 							{
 								// A library with no mounted value counts as mounted. Any value
 								// other than "1" skips it.
-								if (folderKv["mounted"] is null || ((folderKv["mounted"]).ToString() == "1"))
+								if (folderKv["mounted"] is null || folderKv["mounted"].ToString() == "1")
 								{
-									path = System.IO.Path.Combine(path, "steamapps");
+									path = Path.Combine(path, "steamapps");
 									if (Directory.Exists(path))
 									{
 										all.Add(path);
