@@ -53,10 +53,9 @@ namespace IxreZa
         /// </summary>
         public static CmdRequest Create(String method, String body)
         {
-            string b = Convert.ToBase64String(Encoding.GetEncoding("utf-8").GetBytes(body));
             return new CmdRequest
             {
-                Body = b,
+                Body = Convert.ToBase64String(Encoding.GetEncoding("utf-8").GetBytes(body)),
                 Method = method
             };
         }
@@ -113,8 +112,7 @@ namespace IxreZa
         /// </summary>
         public static String CreateResult(String body)
         {
-            string b = Convert.ToBase64String(Encoding.GetEncoding("utf-8").GetBytes(body));
-            return b;
+            return Convert.ToBase64String(Encoding.GetEncoding("utf-8").GetBytes(body));
         }
 
         /// <summary>
@@ -127,7 +125,7 @@ namespace IxreZa
             JSONNode itemMethod = jsonObject.GetValueOrDefault("Method", "");
             cmdResponse.Method = itemMethod;
             JSONNode itemBody = jsonObject.GetValueOrDefault("Result", "");
-            string body = Encoding.GetEncoding("utf-8").GetString(Convert.FromBase64String((string)itemBody));
+            string body = Encoding.GetEncoding("utf-8").GetString(Convert.FromBase64String(itemBody));
             cmdResponse.Result = body;
             return cmdResponse;
         }

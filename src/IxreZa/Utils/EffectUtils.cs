@@ -15,11 +15,11 @@ namespace IxreZa.Utils
 		{
 			List<Eff_TrackObject> tracks = new List<Eff_TrackObject>();
 			Eff_EffectObject effectObject = new Eff_EffectObject();
-			effectObject.Name = (string)jsonObj.GetValueOrDefault("name", "");
-			effectObject.Uuid = (string)jsonObj.GetValueOrDefault("uuid", "");
+			effectObject.Name = jsonObj.GetValueOrDefault("name", "");
+			effectObject.Uuid = jsonObj.GetValueOrDefault("uuid", "");
 			effectObject.Keep = false;
 
-			if ((((string)jsonObj.GetValueOrDefault("keep", "False")) == "True"))
+			if ((string)jsonObj.GetValueOrDefault("keep", "False") == "True")
 			{
 				effectObject.Keep = true;
 			}
@@ -49,9 +49,9 @@ namespace IxreZa.Utils
 			trackObject.StartIntensity = GetInt(asObject, "start_intensity", -1);
 			trackObject.Interval = GetInt(asObject, "interval", -1);
 			trackObject.EndIntensity = GetInt(asObject, "end_intensity", -1);
-			trackObject.StopName = (string)asObject.GetValueOrDefault("stop_name", "");
+			trackObject.StopName = asObject.GetValueOrDefault("stop_name", "");
 
-			string action_type = (string)asObject.GetValueOrDefault("action_type", "Shake");
+			string action_type = asObject.GetValueOrDefault("action_type", "Shake");
 			if (action_type == "Shake")
 			{
 				trackObject.ActionType = Eff_ActionType.Shake;
@@ -65,7 +65,7 @@ namespace IxreZa.Utils
 				trackObject.ActionType = Eff_ActionType.Stop;
 			}
 
-			string intensity_mode = (string)asObject.GetValueOrDefault("intensity_mode", "Const");
+			string intensity_mode = asObject.GetValueOrDefault("intensity_mode", "Const");
 			if (intensity_mode == "Const")
 			{
 				trackObject.IntensityMode = Eff_IntensityMode.Const;
@@ -80,20 +80,20 @@ namespace IxreZa.Utils
 			}
 
 			trackObject.Once = false;
-			if ((((string)asObject.GetValueOrDefault("once", "False")) == "True"))
+			if ((string)asObject.GetValueOrDefault("once", "False") == "True")
 			{
 				trackObject.Once = true;
 			}
 
 			// Each index is cast to short, so values outside -32768..32767 wrap, e.g. 40000
 			// becomes -25536.
-			var indexs = new List<short>();
+			var indexes = new List<short>();
 			foreach (var index in asObject["index"])
 			{
-				indexs.Add((short)(int)index.Value);
+				indexes.Add((short)(int)index.Value);
 			}
 
-			trackObject.Index = indexs.ToArray();
+			trackObject.Index = indexes.ToArray();
 
 			return trackObject;
 		}
@@ -112,7 +112,7 @@ namespace IxreZa.Utils
 
 			if (node.IsString)
 			{
-				return Int32.Parse((string)node);
+				return Int32.Parse(node);
 			}
 
 			return defaultValue;
